@@ -1,0 +1,7 @@
+namespace Localization
+{
+    [System.Serializable]
+    public class FontForLanguage
+    {
+    }
+}
